@@ -102,7 +102,10 @@ namespace FixMyExecutor.Tests
             Seed(Registry.LocalMachine, Vc + "x64", "Version", "v14.40.33810.00");
             AssertStatus(Open(), "lblVc64Status", "✓ Instalado (v14.40.33810.00)", Color.DarkGreen);
 
-            Registry.LocalMachine.OpenSubKey(Vc + "x64", true).DeleteValue("Version");
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(Vc + "x64", true))
+            {
+                key.DeleteValue("Version");
+            }
             AssertStatus(Open(), "lblVc64Status", "✓ Instalado (2015-2022)", Color.DarkGreen);
 
             Seed(Registry.LocalMachine, Vc + "x64", "Installed", 0);
