@@ -194,10 +194,10 @@ namespace FixMyExecutor
                     {
                         if (key != null)
                         {
-                            var vObj = key.GetValue("pv") as string;
-                            if (!string.IsNullOrEmpty(vObj) && vObj != "0.0.0.0")
+                            var pv = key.GetValue("pv") as string;
+                            if (!string.IsNullOrEmpty(pv) && pv != "0.0.0.0")
                             {
-                                version = vObj;
+                                version = pv;
                                 return true;
                             }
                         }
@@ -207,10 +207,10 @@ namespace FixMyExecutor
                     {
                         if (key != null)
                         {
-                            var vObj = key.GetValue("pv") as string;
-                            if (!string.IsNullOrEmpty(vObj) && vObj != "0.0.0.0")
+                            var pv = key.GetValue("pv") as string;
+                            if (!string.IsNullOrEmpty(pv) && pv != "0.0.0.0")
                             {
-                                version = vObj;
+                                version = pv;
                                 return true;
                             }
                         }
